@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using FSharp.Data.Sql;
+using Microsoft.FSharp.Core;
 using Xunit;
 
 public class AggregateOperationTests
@@ -21,6 +22,8 @@ public class AggregateOperationTests
         Assert.False(max.Equals(AggregateOperation.NewMinOp("Price")));
         Assert.False(max.Equals(AggregateOperation.NewMaxOp("price")));
         Assert.False(max.Equals("Price", null));
+        Assert.True(LanguagePrimitives.GenericEquality(max, AggregateOperation.NewMaxOp("Price")));
+        Assert.False(LanguagePrimitives.GenericEquality(max, AggregateOperation.NewMaxOp("price")));
         Assert.NotEqual(max.GetHashCode(), AggregateOperation.NewSumOp("Price").GetHashCode());
     }
 
@@ -37,6 +40,7 @@ public class AggregateOperationTests
         operations.Sort();
         Assert.Equal(new[] { "MaxOp null", "MaxOp \"Price\"", "MaxOp \"price\"", "SumOp \"A\"" }, operations.ConvertAll(o => o.ToString()));
         Assert.Equal(1, operations[0].CompareTo((object)null));
+        Assert.True(LanguagePrimitives.GenericComparison(operations[1], operations[2]) < 0);
         Assert.Throws<InvalidCastException>(() => operations[0].CompareTo("MaxOp"));
     }
 }

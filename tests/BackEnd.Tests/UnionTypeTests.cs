@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using FSharp.Data.Sql.Common;
+using Microsoft.FSharp.Core;
 using Xunit;
 
 public class UnionTypeTests
@@ -22,6 +23,7 @@ public class UnionTypeTests
     {
         Assert.Equal(1, UnionType.NormalUnion.CompareTo((UnionType)null));
         Assert.Equal(1, UnionType.Except.CompareTo((object)null));
+        Assert.True(LanguagePrimitives.GenericComparison(UnionType.Except, UnionType.Intersect) > 0);
         Assert.Throws<InvalidCastException>(() => UnionType.Except.CompareTo("Except"));
     }
 }
