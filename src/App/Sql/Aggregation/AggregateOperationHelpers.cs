@@ -1,5 +1,4 @@
 using System;
-using System.Transactions;
 using FSharp.Data.Sql;
 using Microsoft.FSharp.Core;
 

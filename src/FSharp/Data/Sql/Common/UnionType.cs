@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Core.CompilerServices;
-using ProviderImplementation.ProvidedTypes;
 
 namespace FSharp.Data.Sql.Common {
   /// <summary>
