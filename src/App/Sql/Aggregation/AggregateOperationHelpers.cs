@@ -42,27 +42,27 @@ internal static class AggregateOperationHelpers
 	/// Same ordering and same-tag precondition as CompareOperationsWithComparer; the two must keep
 	/// giving identical results.
 	/// </summary>
-	internal static int CompareOperations(AggregateOperation operation, AggregateOperation objTemp, Unit unitVar) {
+	internal static int CompareOperations(AggregateOperation operation, AggregateOperation obj, Unit unitVar) {
 		{
 			AggregateOperation matchValue = operation;
 			switch (matchValue.Tag) {
 				case 0:
 				default:
-					return string.CompareOrdinal(((AggregateOperation.KeyOp)(object)matchValue).item, ((AggregateOperation.KeyOp)(object)objTemp).item);
+					return string.CompareOrdinal(((AggregateOperation.KeyOp)(object)matchValue).item, ((AggregateOperation.KeyOp)(object)obj).item);
 				case 1:
-					return string.CompareOrdinal(((AggregateOperation.MaxOp)(object)matchValue).item, ((AggregateOperation.MaxOp)(object)objTemp).item);
+					return string.CompareOrdinal(((AggregateOperation.MaxOp)(object)matchValue).item, ((AggregateOperation.MaxOp)(object)obj).item);
 				case 2:
-					return string.CompareOrdinal(((AggregateOperation.MinOp)(object)matchValue).item, ((AggregateOperation.MinOp)(object)objTemp).item);
+					return string.CompareOrdinal(((AggregateOperation.MinOp)(object)matchValue).item, ((AggregateOperation.MinOp)(object)obj).item);
 				case 3:
-					return string.CompareOrdinal(((AggregateOperation.SumOp)(object)matchValue).item, ((AggregateOperation.SumOp)(object)objTemp).item);
+					return string.CompareOrdinal(((AggregateOperation.SumOp)(object)matchValue).item, ((AggregateOperation.SumOp)(object)obj).item);
 				case 4:
-					return string.CompareOrdinal(((AggregateOperation.AvgOp)(object)matchValue).item, ((AggregateOperation.AvgOp)(object)objTemp).item);
+					return string.CompareOrdinal(((AggregateOperation.AvgOp)(object)matchValue).item, ((AggregateOperation.AvgOp)(object)obj).item);
 				case 5:
-					return string.CompareOrdinal(((AggregateOperation.CountOp)(object)matchValue).item, ((AggregateOperation.CountOp)(object)objTemp).item);
+					return string.CompareOrdinal(((AggregateOperation.CountOp)(object)matchValue).item, ((AggregateOperation.CountOp)(object)obj).item);
 				case 6:
-					return string.CompareOrdinal(((AggregateOperation.StdDevOp)(object)matchValue).item, ((AggregateOperation.StdDevOp)(object)objTemp).item);
+					return string.CompareOrdinal(((AggregateOperation.StdDevOp)(object)matchValue).item, ((AggregateOperation.StdDevOp)(object)obj).item);
 				case 7:
-					return string.CompareOrdinal(((AggregateOperation.VarianceOp)(object)matchValue).item, ((AggregateOperation.VarianceOp)(object)objTemp).item);
+					return string.CompareOrdinal(((AggregateOperation.VarianceOp)(object)matchValue).item, ((AggregateOperation.VarianceOp)(object)obj).item);
 			}
 		}
 	}
@@ -81,52 +81,52 @@ internal static class AggregateOperationHelpers
 				// Unknown tags are hashed as KeyOp with tag 0, which matches the default branch in
 				// the compare and equality methods.
 				default: {
-						int hash = 0;
+						int tag = 0;
 						int seed = -1640531527;
 						string item = ((AggregateOperation.KeyOp)(object)matchValue).item;
-						return seed + ((item == null ? 0 : item.GetHashCode()) + ((hash << 6) + (hash >> 2)));
+						return seed + ((item == null ? 0 : item.GetHashCode()) + ((tag << 6) + (tag >> 2)));
 					}
 				case 1: {
-						int hash = 1;
+						int tag = 1;
 						int seed = -1640531527;
 						string item = ((AggregateOperation.MaxOp)(object)matchValue).item;
-						return seed + ((item == null ? 0 : item.GetHashCode()) + ((hash << 6) + (hash >> 2)));
+						return seed + ((item == null ? 0 : item.GetHashCode()) + ((tag << 6) + (tag >> 2)));
 					}
 				case 2: {
-						int hash = 2;
+						int tag = 2;
 						int seed = -1640531527;
 						string item = ((AggregateOperation.MinOp)(object)matchValue).item;
-						return seed + ((item == null ? 0 : item.GetHashCode()) + ((hash << 6) + (hash >> 2)));
+						return seed + ((item == null ? 0 : item.GetHashCode()) + ((tag << 6) + (tag >> 2)));
 					}
 				case 3: {
-						int hash = 3;
+						int tag = 3;
 						int seed = -1640531527;
 						string item = ((AggregateOperation.SumOp)(object)matchValue).item;
-						return seed + ((item == null ? 0 : item.GetHashCode()) + ((hash << 6) + (hash >> 2)));
+						return seed + ((item == null ? 0 : item.GetHashCode()) + ((tag << 6) + (tag >> 2)));
 					}
 				case 4: {
-						int hash = 4;
+						int tag = 4;
 						int seed = -1640531527;
 						string item = ((AggregateOperation.AvgOp)(object)matchValue).item;
-						return seed + ((item == null ? 0 : item.GetHashCode()) + ((hash << 6) + (hash >> 2)));
+						return seed + ((item == null ? 0 : item.GetHashCode()) + ((tag << 6) + (tag >> 2)));
 					}
 				case 5: {
-						int hash = 5;
+						int tag = 5;
 						int seed = -1640531527;
 						string item = ((AggregateOperation.CountOp)(object)matchValue).item;
-						return seed + ((item == null ? 0 : item.GetHashCode()) + ((hash << 6) + (hash >> 2)));
+						return seed + ((item == null ? 0 : item.GetHashCode()) + ((tag << 6) + (tag >> 2)));
 					}
 				case 6: {
-						int hash = 6;
+						int tag = 6;
 						int seed = -1640531527;
 						string item = ((AggregateOperation.StdDevOp)(object)matchValue).item;
-						return seed + ((item == null ? 0 : item.GetHashCode()) + ((hash << 6) + (hash >> 2)));
+						return seed + ((item == null ? 0 : item.GetHashCode()) + ((tag << 6) + (tag >> 2)));
 					}
 				case 7: {
-						int hash = 7;
+						int tag = 7;
 						int seed = -1640531527;
 						string item = ((AggregateOperation.VarianceOp)(object)matchValue).item;
-						return seed + ((item == null ? 0 : item.GetHashCode()) + ((hash << 6) + (hash >> 2)));
+						return seed + ((item == null ? 0 : item.GetHashCode()) + ((tag << 6) + (tag >> 2)));
 					}
 			}
 		}

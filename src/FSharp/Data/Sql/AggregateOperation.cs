@@ -91,12 +91,12 @@ namespace FSharp.Data.Sql
         {
             // As in the untyped overload, a value of another type throws on this cast instead of
             // comparing.
-            var Tobj = (AggregateOperation)obj;
-            if (object.ReferenceEquals(Tobj, null)) return 1;
+            var other = (AggregateOperation)obj;
+            if (object.ReferenceEquals(other, null)) return 1;
             else
             {
-                int tag1 = this._tag, tag2 = Tobj._tag;
-                return (tag1 == tag2) ? AggregateOperationHelpers.CompareOperations(this, Tobj, null) : tag1 - tag2;
+                int tag1 = this._tag, tag2 = other._tag;
+                return (tag1 == tag2) ? AggregateOperationHelpers.CompareOperations(this, other, null) : tag1 - tag2;
             }
         }
         public int GetHashCode(System.Collections.IEqualityComparer comp) { return AggregateOperationHelpers.HashOperation(this, null); }
@@ -110,10 +110,10 @@ namespace FSharp.Data.Sql
         {
             // `as` turns null and values of other types into null, so this overload returns false
             // instead of throwing, unlike CompareTo.
-            var Tobj = obj as AggregateOperation;
-            return object.ReferenceEquals(Tobj, null) ? false : (
-                   this._tag == Tobj._tag) &&
-                   AggregateOperationHelpers.OperationEquals(this, Tobj, null);
+            var other = obj as AggregateOperation;
+            return object.ReferenceEquals(other, null) ? false : (
+                   this._tag == other._tag) &&
+                   AggregateOperationHelpers.OperationEquals(this, other, null);
         }
         public bool Equals(AggregateOperation obj)
         {
@@ -128,10 +128,10 @@ namespace FSharp.Data.Sql
         }
         public sealed override bool Equals(object obj)
         {
-            var Tobj = obj as AggregateOperation;
+            var other = obj as AggregateOperation;
             // Routes every untyped comparison to the typed overload, so there is a single equality
             // rule for these operations.
-            return object.ReferenceEquals(Tobj, null) ? false : Equals(Tobj);
+            return object.ReferenceEquals(other, null) ? false : Equals(other);
         }
         /// <summary>
         /// Grouping-key case. In the debugger, the proxy shows only the column name instead of the
