@@ -23,22 +23,18 @@ namespace FSharp.Data.Sql
             Condition condition = obj as Condition;
             if (condition != null)
             {
-                int num = @this._tag;
-                int num2 = condition._tag;
-                if (num == num2)
+                if (@this._tag == condition._tag)
                 {
                     switch (@this.Tag)
                     {
                         case 0:
                             {
-                                Condition.And and = (Condition.And)(object)@this;
-                                Condition.And and2 = (Condition.And)(object)condition;
-                                FSharpList<Tuple<string, ColumnSchema.SqlColumnType, ConditionOperator, FSharpOption<object>>> item = and.item1;
-                                FSharpList<Tuple<string, ColumnSchema.SqlColumnType, ConditionOperator, FSharpOption<object>>> item2 = and2.item1;
+                                Condition.And and = (Condition.And)@this;
+                                Condition.And and2 = (Condition.And)condition;
                                 // The item1 lists are compared element by element and in order.
                                 // The same comparisons listed in a different order are therefore
                                 // unequal.
-                                if (((IStructuralEquatable)item).Equals(item2, comp))
+                                if (((IStructuralEquatable)and.item1).Equals(and2.item1, comp))
                                 {
                                     // Nested groups are compared as options, so None and Some of
                                     // an empty list are not equal.
@@ -48,11 +44,9 @@ namespace FSharp.Data.Sql
                             }
                         case 1:
                             {
-                                Condition.Or or = (Condition.Or)(object)@this;
-                                Condition.Or or2 = (Condition.Or)(object)condition;
-                                FSharpList<Tuple<string, ColumnSchema.SqlColumnType, ConditionOperator, FSharpOption<object>>> item = or.item1;
-                                FSharpList<Tuple<string, ColumnSchema.SqlColumnType, ConditionOperator, FSharpOption<object>>> item2 = or2.item1;
-                                if (((IStructuralEquatable)item).Equals(item2, comp))
+                                Condition.Or or = (Condition.Or)@this;
+                                Condition.Or or2 = (Condition.Or)condition;
+                                if (((IStructuralEquatable)or.item1).Equals(or2.item1, comp))
                                 {
                                     return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<FSharpList<Condition>>>(comp, or.item2, or2.item2);
                                 }
@@ -66,8 +60,8 @@ namespace FSharp.Data.Sql
                             return true;
                         case 4:
                             {
-                                Condition.NotSupported notSupported = (Condition.NotSupported)(object)@this;
-                                Condition.NotSupported notSupported2 = (Condition.NotSupported)(object)condition;
+                                Condition.NotSupported notSupported = (Condition.NotSupported)@this;
+                                Condition.NotSupported notSupported2 = (Condition.NotSupported)condition;
                                 // The captured expression trees are compared with generic equality
                                 // through the supplied comparer.
                                 return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<Expression>(comp, notSupported.item, notSupported2.item);
@@ -235,7 +229,7 @@ namespace FSharp.Data.Sql
                     {
                         case 0:
                             {
-                                Condition.And and = (Condition.And)(object)this;
+                                Condition.And and = (Condition.And)this;
                                 num = 0;
                                 // The And hash is seeded with its tag 0 and Or with 1, so an And
                                 // and an Or over the same fields hash apart. item2 is mixed in
@@ -253,7 +247,7 @@ namespace FSharp.Data.Sql
                             }
                         case 1:
                             {
-                                Condition.Or or = (Condition.Or)(object)this;
+                                Condition.Or or = (Condition.Or)this;
                                 num = 1;
                                 num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<FSharpList<Condition>>>(comp, or.item2) + ((num << 6) + (num >> 2)));
                                 num = -1640531527 + (((IStructuralEquatable)or.item1).GetHashCode(comp) + ((num << 6) + (num >> 2)));
@@ -268,7 +262,7 @@ namespace FSharp.Data.Sql
                             return _tag;
                         case 4:
                             {
-                                Condition.NotSupported notSupported = (Condition.NotSupported)(object)this;
+                                Condition.NotSupported notSupported = (Condition.NotSupported)this;
                                 num = 4;
                                 // NotSupported has only one field, so it takes a single mixing
                                 // step seeded with its tag 4.
@@ -297,7 +291,7 @@ namespace FSharp.Data.Sql
                 {
                     return ConditionsEqual(this, obj, comp, null);
                 }
-                return (obj == null) ? true : false;
+                return obj == null;
             }
 
             /// <summary>
@@ -310,16 +304,14 @@ namespace FSharp.Data.Sql
                 {
                     if (obj != null)
                     {
-                        int num = _tag;
-                        int num2 = obj._tag;
-                        if (num == num2)
+                        if (_tag == obj._tag)
                         {
                             switch (Tag)
                             {
                                 case 0:
                                     {
-                                        Condition.And and = (Condition.And)(object)this;
-                                        Condition.And and2 = (Condition.And)(object)obj;
+                                        Condition.And and = (Condition.And)this;
+                                        Condition.And and2 = (Condition.And)obj;
                                         // item1 is compared before item2, and item2 is only
                                         // checked if item1 matches.
                                         if (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(and.item1, and2.item1))
@@ -330,8 +322,8 @@ namespace FSharp.Data.Sql
                                     }
                                 case 1:
                                     {
-                                        Condition.Or or = (Condition.Or)(object)this;
-                                        Condition.Or or2 = (Condition.Or)(object)obj;
+                                        Condition.Or or = (Condition.Or)this;
+                                        Condition.Or or2 = (Condition.Or)obj;
                                         if (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(or.item1, or2.item1))
                                         {
                                             return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(or.item2, or2.item2);
@@ -344,8 +336,8 @@ namespace FSharp.Data.Sql
                                     return true;
                                 case 4:
                                     {
-                                        Condition.NotSupported notSupported = (Condition.NotSupported)(object)this;
-                                        Condition.NotSupported notSupported2 = (Condition.NotSupported)(object)obj;
+                                        Condition.NotSupported notSupported = (Condition.NotSupported)this;
+                                        Condition.NotSupported notSupported2 = (Condition.NotSupported)obj;
                                         return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(notSupported.item, notSupported2.item);
                                     }
                             }
@@ -355,7 +347,7 @@ namespace FSharp.Data.Sql
                     }
                     return false;
                 }
-                return (obj == null) ? true : false;
+                return obj == null;
             }
 
             /// <summary>
