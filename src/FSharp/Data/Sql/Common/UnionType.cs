@@ -89,11 +89,11 @@ namespace FSharp.Data.Sql.Common {
       }
 
     public int CompareTo(UnionType obj) {
-        if ((object)this == (object)obj) return 0;
+        if (this == obj) return 0;
         int c = 0;
-        if (c == 0 && !((object)this == (object)null)) {
+        if (c == 0 && this != null) {
           // A non-null instance compared with null gives 1, so null sorts before every case.
-          if ((object)obj == (object)null) c = 1;
+          if (obj == null) c = 1;
           else { 
             // Order follows the tag, which is the case declaration order. Intersect (2) against
             // NormalUnion (0) gives 2 - 0 = 2, so Intersect sorts after. Tags are only 0 to 3, so
@@ -112,13 +112,13 @@ namespace FSharp.Data.Sql.Common {
     }
 
     public int CompareTo(object obj, global::System.Collections.IComparer comp) {
-      if ((object)this == (object)obj) return 0;
+      if (this == obj) return 0;
       // The cast throws InvalidCastException for an object of another type, before any tag is
       // read.
       var other = (UnionType) obj;
         int c = 0;
-        if (c == 0 && !((object)this == (object)null)) {
-          if (!((object)obj != (object)null)) c = 1;
+        if (c == 0 && this != null) {
+          if (obj == null) c = 1;
           else { 
             c = this._tag == other._tag ? 0 : this._tag - other._tag;
           }
@@ -128,7 +128,7 @@ namespace FSharp.Data.Sql.Common {
       }
     public int GetHashCode(global::System.Collections.IEqualityComparer comp) {
         var hash =  0 ;
-        if (!((object)this == (object)null)) {
+        if (this != null) {
           // The hash is the tag itself, so equal cases always hash alike.
           hash = this._tag;
         }
@@ -140,15 +140,15 @@ namespace FSharp.Data.Sql.Common {
     }
 
     public bool Equals(object obj, global::System.Collections.IEqualityComparer comp) {
-      if ((object)this == (object)obj) return true;
+      if (this == obj) return true;
       if (this == null) return obj == null;
       // An object of another type is unequal here rather than causing a cast failure.
-      if ((object)(obj as UnionType) == null) return false;
+      if ((obj as UnionType) == null) return false;
       return this._tag == ((UnionType)obj)._tag;
     }
 
     public bool Equals(UnionType obj) {
-      if ((object)this == (object)obj) return true;
+      if (this == obj) return true;
       if (this == null) return obj == null;
       if(obj == null) return false;
       return this._tag == obj._tag;
